@@ -1,7 +1,6 @@
 using TELTATRO.AppKit;
 using TELTATRO.CoreKit;
 using TELTATRO.CoreKit.IO;
-using TELTATRO.CoreKit.Xml;
 
 
 namespace TELTATRO.CatapultTocEditorApi {

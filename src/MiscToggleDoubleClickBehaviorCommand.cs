@@ -3,7 +3,6 @@ using System.Drawing;
 using TELTATRO.AppKit;
 using TELTATRO.CoreKit;
 using TELTATRO.CoreKit.IO;
-using TELTATRO.CoreKit.Xml;
 
 
 namespace TELTATRO.CatapultTocEditorApi {

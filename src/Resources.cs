@@ -1,8 +1,5 @@
 using TELTATRO.CoreKit;
 using TELTATRO.CoreKit.IO;
-using TELTATRO.CoreKit.Messaging;
-using TELTATRO.CoreKit.Operations;
-using TELTATRO.CoreKit.Xml;
 
 
 namespace TELTATRO.CatapultTocEditorApi {

@@ -1,5 +1,4 @@
 using TELTATRO.CoreKit;
-using TELTATRO.CoreKit.Docs;
 
 namespace TELTATRO.CatapultTocEditorApi {
   // Strings for English language class. All strings "s" are of the form: StringResources.Get(#,s) where # is a unique decimal number between
