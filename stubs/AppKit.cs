@@ -74,10 +74,6 @@ namespace TELTATRO.AppKit {
   /// The host's command that creates a test node.
   public class CreateTestCommand : Command {
 
-    public override string MenuTitle {
-      get { return "Create Test"; }
-    }
-
     public override IUrl XamlResourceImageUrl {
       get { return new Url("Images/CreateTestCommand.xaml"); }
     }
